@@ -24,12 +24,12 @@ namespace TileViewTest
 
         void _virtualGridView_ItemsLoading(object sender, VirtualQueryableCollectionViewItemsLoadingEventArgs e)
         {
-            var g = new List<string>();
+            var items = new List<string>();
             for (var i = e.StartIndex; i < e.StartIndex+e.ItemCount; ++i)
             {
-                g.Add(i.ToString());
+                items.Add(i.ToString());
             }
-            _virtualGridView.Load(e.StartIndex, g);
+            _virtualGridView.Load(e.StartIndex, items);
         }
 
         private void LoadButton_Click(object sender, RoutedEventArgs e)
